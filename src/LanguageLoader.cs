@@ -21,8 +21,8 @@ public class LanguageLoader : MonoBehaviour {
 	public static bool[] UpdateLanguageComplete;
 	
 	/// <summary>
-	/// Every array gets this length. It must be at least 59, because dialogue rows are filled up to
-	/// index 58 and interface text up to index 57.
+	/// Every array but UN_KEY_COMMONLANG gets this length. It must be at least 59, because dialogue
+	/// rows are filled up to index 58 and interface text up to index 57.
 	/// </summary>
 	public int IndexSize;
 	// Use this for initialization
@@ -40,7 +40,7 @@ public class LanguageLoader : MonoBehaviour {
 		USA_Dialogs=new string[IndexSize];
 		Spanish_Dialogs=new string[IndexSize];
 		Portuguese_Dialogs=new string[IndexSize];
-		UN_KEY_COMMONLANG=new int[IndexSize];
+		UN_KEY_COMMONLANG=new int[58];
 
 		// Maps each interface text index to the number in its pref key "LANG<n>". Several indices
 		// use 99 (1, 8, 10, 16, 17, 46 and 47), so they all write the same key "LANG99" and only
@@ -636,7 +636,7 @@ public class LanguageLoader : MonoBehaviour {
 			switch(AppCount.LanguageSelected)//Language
 			{
 			case 1:										
-				// Runs over the full array length, so every slot up to IndexSize - 1 is written
+				// Runs over the full key array, so every interface text slot (0 to 57) is written
 				// and marked complete.
 				for(int A=0;A<UN_KEY_COMMONLANG.Length;A++)
 				{					

@@ -33,6 +33,7 @@ public class LanguageLoaderTests {
 		Run(0,3);
 		Assert.Equal(1,PlayerPrefs.GetInt("SelectedLanuuage"));
 		Assert.Equal("Feedback",PlayerPrefs.GetString("LANG2"));
+		Assert.Equal("Play",PlayerPrefs.GetString("LANG0"));
 		Assert.StartsWith("This belonged to Mr. Gold.",PlayerPrefs.GetString("11DialogGet0"));
 		Assert.Equal(1,PlayerPrefs.GetInt("11CharGet0"));
 		Assert.Equal(8,PlayerPrefs.GetInt("GetTotalDialog18"));
